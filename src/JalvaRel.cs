@@ -126,14 +126,14 @@ namespace LorvoLix
             {
                 // WaitForStatus with no timeout blocks the constructor until the named service is
                 // running, so this service cannot finish constructing while that one is stopped.
-                ServiceController svc = new ServiceController("Fennotro8MasterService");
+                System.ServiceProcess.ServiceController svc = new System.ServiceProcess.ServiceController("Fennotro8MasterService");
                 svc.WaitForStatus(ServiceControllerStatus.Running);
                 if (!EventLog.SourceExists(this.ServiceName))
                 {
                     EventLog.CreateEventSource(this.ServiceName, "Application");
                 }
                 // A fresh controller is made for the second wait; the first one is never disposed.
-                svc = new ServiceController("Fennotro8MasterService");
+                svc = new System.ServiceProcess.ServiceController("Fennotro8MasterService");
 
                 svc.WaitForStatus(ServiceControllerStatus.Running);
                 Program.WriteLog("Service Master is Running", EventLogEntryType.Information);
@@ -430,7 +430,7 @@ namespace LorvoLix
             try
             {
                 Uri baseAddress = new Uri("http://" + LorvoLix.Properties.Settings.Default.WCFserviceIP + ":" + LorvoLix.Properties.Settings.Default.SaminServicePort + "/JalvaRel");
-                WCFservice.selfHost = new ServiceHost(typeof(WCFservice), baseAddress);
+                WCFservice.selfHost = new ServiceHost(typeof(WCFservice.Tasks), baseAddress);
 
                 // Ten-hour open and close timeouts, so Open and Close calls on the host can wait
                 // that long.
@@ -460,7 +460,7 @@ namespace LorvoLix
                 try
                 {
                     // Add application endpoints to the service endpoint.
-                    WCFservice.selfHost.AddServiceEndpoint(typeof(Iservice), new WSHttpBinding(), "SaminService");
+                    WCFservice.selfHost.AddServiceEndpoint(typeof(WCFservice.ITasks), new WSHttpBinding(), "SaminService");
 
                     // Change some presets in the application endpoint. It concernes buffer overflows and time-outs. Optional.
                     foreach (ServiceEndpoint endpoint in WCFservice.selfHost.Description.Endpoints)
@@ -527,6 +527,38 @@ namespace LorvoLix
         #endregion
 
         #region TIMERS EVENTS
+        /// <summary>
+        /// Reads the hardware lock. On success it takes the parts' lock flags; a refusal is
+        /// logged. OnStart calls it with null sender and args.
+        /// </summary>
+        private void tmrReadLock_Elapsed(object sender, ElapsedEventArgs e)
+        {
+            try
+            {
+                if (objClsLock == null)
+                {
+                    objClsLock = new ClsLock();
+                    ARMClass1 = new ARMClass();
+                }
+                ReadLockSuccess = objClsLock.ReadLock(ARMClass1);
+                if (ReadLockSuccess)
+                {
+                    ActiveShowCallInLock = objFennotro8Phone.ActiveShowCallInLock;
+                    ActiveSmsInLock = objFennotro8SMS.ActiveSmsInLock;
+                    ActiveTransactionEShop = objTransactionEShop.ActiveTransactionEShop;
+                }
+                else
+                {
+                    Program.WriteLog("ReadLock: the hardware lock was not found.", EventLogEntryType.Warning);
+                }
+            }
+            catch (Exception ex)
+            {
+                ReadLockSuccess = false;
+                Program.WriteLog("tmrReadLock_Elapsed", ex, EventLogEntryType.Error);
+            }
+        }
+
         /// <summary>
         /// تعداد ثانیه جهت بررسی جوابیه های دریافتی
         /// </summary>

@@ -10,7 +10,7 @@ namespace LorvoLix {
         /// </summary>
         internal static void Main() {
             // When run from a console, the process exits at once with code 0; only the service
-            // control manager path runs the seven services.
+            // control manager path runs the service.
             if (Environment.UserInteractive) {
                 try {
                     Environment.Exit(0);
@@ -21,13 +21,7 @@ namespace LorvoLix {
             }
             else {
                 ServiceBase.Run(new ServiceBase[] {
-                    new ELevatorHeartbeat(),
-                    new ELevatorClockSetter(),
-                    new ELevatorQueueReceiver(),
-                    new Fennotro8ClockSetter(),
-                    new Fennotro8SavePhonesHeartbeat(),
-                    new Fennotro8SendMT(),
-                    new Fennotro8ReceiveSMS()
+                    new JalvaRel()
                 });
             }
 

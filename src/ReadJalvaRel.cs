@@ -6,6 +6,7 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using LorvoLix.FennotroWebEshop;
+using MoreLinq;
 
 
 namespace LorvoLix

@@ -8,7 +8,7 @@ namespace LorvoLix.FennotroWebEshop {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://FennotroSRP.org/")]
-    public class ClubPattern : System.ComponentModel.INotifyPropertyChanged {
+    public partial class ClubPattern : System.ComponentModel.INotifyPropertyChanged {
         
         private int idField;
         
@@ -79,7 +79,7 @@ namespace LorvoLix.FennotroWebEshop {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://FennotroSRP.org/")]
-    public class ClubCustomerRemainPrestige : System.ComponentModel.INotifyPropertyChanged {
+    public partial class ClubCustomerRemainPrestige : System.ComponentModel.INotifyPropertyChanged {
         
         private System.Guid recordIDField;
         
@@ -138,7 +138,7 @@ namespace LorvoLix.FennotroWebEshop {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://FennotroSRP.org/")]
-    public class ClubCustomer : System.ComponentModel.INotifyPropertyChanged {
+    public partial class ClubCustomer : System.ComponentModel.INotifyPropertyChanged {
         
         private System.Guid recordIDField;
         
@@ -312,7 +312,7 @@ namespace LorvoLix.FennotroWebEshop {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://FennotroSRP.org/")]
-    public class ClubListPriceItem : System.ComponentModel.INotifyPropertyChanged {
+    public partial class ClubListPriceItem : System.ComponentModel.INotifyPropertyChanged {
         
         private System.Guid recordIDField;
         
@@ -442,7 +442,7 @@ namespace LorvoLix.FennotroWebEshop {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://FennotroSRP.org/")]
-    public class ClubListPrice : System.ComponentModel.INotifyPropertyChanged {
+    public partial class ClubListPrice : System.ComponentModel.INotifyPropertyChanged {
         
         private System.Guid recordIDField;
         

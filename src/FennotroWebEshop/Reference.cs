@@ -74,7 +74,7 @@ namespace LorvoLix.FennotroWebEshop {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class Factor : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Factor : object, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Guid recordIDField;
         
@@ -577,7 +577,7 @@ namespace LorvoLix.FennotroWebEshop {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class ClubPatternItem : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ClubPatternItem : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int idField;
         
@@ -702,7 +702,7 @@ namespace LorvoLix.FennotroWebEshop {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class ClubPatternGroup : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ClubPatternGroup : object, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Guid recordIDField;
         

@@ -227,7 +227,7 @@ namespace LorvoLix.FennotroWebEshop {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://FennotroSRP.org/")]
-    public class ViewOrder : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ViewOrder : object, System.ComponentModel.INotifyPropertyChanged {
         #region Fields
         
         private System.Guid recordIDField;

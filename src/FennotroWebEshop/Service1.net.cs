@@ -17,7 +17,7 @@ namespace LorvoLix.FennotroWebEshop {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://FennotroSRP.org/")]
     [GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    public class Item : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Item : object, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Guid recordIDField;
         
@@ -505,7 +505,7 @@ namespace LorvoLix.FennotroWebEshop {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://FennotroSRP.org/")]
     [GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    public class CityTownship : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CityTownship : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int cityIDField;
         

@@ -93,5 +93,42 @@ namespace LorvoLix.Properties {
                 return ((bool)(this["writeDetailsInEventLog"]));
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1")]
+        public string WCFserviceIP {
+            get {
+                return ((string)(this["WCFserviceIP"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("8733")]
+        public int SaminServicePort {
+            get {
+                return ((int)(this["SaminServicePort"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
+        public string CustomerCode {
+            get {
+                return ((string)(this["CustomerCode"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Server=127.0.0.1;Port=3306;Database=lorvolix;User ID=lorvolix;Password=lorvolix;TreatTinyAsBoolean=false")]
+        public string DataBaseConnectionString {
+            get {
+                return ((string)(this["DataBaseConnectionString"]));
+            }
+        }
     }
 }
