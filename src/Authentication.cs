@@ -1,23 +1,40 @@
 namespace LorvoLix {
+    using LorvoLix.FennotroWebEshop;
     
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://FennotroSRP.org/", ConfigurationName="FennotroWebEshop.AuthenticationSoap")]
+    public interface AuthenticationSoap {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://FennotroSRP.org/AddOreder", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        AddOrderResult AddOreder(ListOrder order);
+    }
     
     /// <summary>
-    /// Client of the web ordering service, whose address is the RoshdAddress parameter: AddOreder
-    /// posts an order and answers whether it got an assignment code.
+    /// Client of the web ordering service: AddOreder posts an order and answers whether it got an
+    /// assignment code. Url is the service's address (the RoshdAddress parameter).
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3761.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="AuthenticationSoap", Namespace="http://FennotroSRP.org/")]
-    public class Authentication : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class Authentication : System.ServiceModel.ClientBase<AuthenticationSoap>, AuthenticationSoap {
         
-        public FennotroWebEshop.Authenticate AuthenticationValue;
+        public Authenticate AuthenticationValue;
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://FennotroSRP.org/AddOreder", RequestNamespace="http://FennotroSRP.org/", ResponseNamespace="http://FennotroSRP.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public FennotroWebEshop.AddOrderResult AddOreder(FennotroWebEshop.ListOrder order) {
-            object[] results = this.Invoke("AddOreder", new object[] {
-                        order});
-            return ((FennotroWebEshop.AddOrderResult)(results[0]));
+        public Authentication() {
+        }
+        
+        public string Url {
+            get {
+                return this.Endpoint.Address.Uri.ToString();
+            }
+            set {
+                this.Endpoint.Address = new System.ServiceModel.EndpointAddress(value);
+            }
+        }
+        
+        public AddOrderResult AddOreder(ListOrder order) {
+            return base.Channel.AddOreder(order);
         }
     }
 }

@@ -302,11 +302,10 @@ namespace LorvoLix {
             }
             
             /// <summary>
-            /// This returns default(clsServiceConfiguration), which is null for this class, so
-            /// callers must check for null before reading the settings.
+            /// Returns the service's settings snapshot (JalvaRel.GetServiceConfiguration).
             /// </summary>
             public WCFservice.clsServiceConfiguration GetServiceConfiguration() {
-                return default(WCFservice.clsServiceConfiguration);
+                return JalvaRel.GetServiceConfiguration();
             }
         }
         
@@ -406,102 +405,96 @@ namespace LorvoLix {
             
             private bool writeInEventLogField;
             
-            /// <summary>
-            /// Every property of this class ignores its setter. The string properties always read
-            /// null, the int properties read 0, and the bool properties read true.
-            /// </summary>
             public string ServerIP {
                 get {
-                    return default(string);
+                    return this.ServerIPField;
                 }
                 set {
+                    this.ServerIPField = value;
                 }
             }
             
             public string CurrentDatabasesName {
                 get {
-                    return default(string);
+                    return this.CurrentDatabasesNameField;
                 }
                 set {
+                    this.CurrentDatabasesNameField = value;
                 }
             }
             
-            /// <summary>
-            /// This always reads true, whatever was assigned.
-            /// </summary>
             public bool ActiveTransactionEShop {
                 get {
-                    return true;
+                    return this.ActiveTransactionEShopField;
                 }
                 set {
+                    this.ActiveTransactionEShopField = value;
                 }
             }
             
             public string ESHopUrl {
                 get {
-                    return default(string);
+                    return this.ESHopUrlField;
                 }
                 set {
+                    this.ESHopUrlField = value;
                 }
             }
             
-            /// <summary>
-            /// This always reads 0, so any code that waits on this value would get a zero interval.
-            /// </summary>
             public int ESHopTimeSeed {
                 get {
-                    return default(int);
+                    return this.ESHopTimeSeedField;
                 }
                 set {
+                    this.ESHopTimeSeedField = value;
                 }
             }
             
-            /// <summary>
-            /// This always reads true.
-            /// </summary>
             public bool ActiveSmsInLock {
                 get {
-                    return true;
+                    return this.ActiveSmsInLockField;
                 }
                 set {
+                    this.ActiveSmsInLockField = value;
                 }
             }
             
             public int DeliveryCheckerTimeSeed {
                 get {
-                    return default(int);
+                    return this.DeliveryCheckerTimeSeedField;
                 }
                 set {
+                    this.DeliveryCheckerTimeSeedField = value;
                 }
             }
             
             public int ReceiveSMSTimeSeed {
                 get {
-                    return default(int);
+                    return this.ReceiveSMSTimeSeedField;
                 }
                 set {
+                    this.ReceiveSMSTimeSeedField = value;
                 }
             }
             
             public int SendSMSServiceTimeSeed {
                 get {
-                    return default(int);
+                    return this.SendSMSServiceTimeSeedField;
                 }
                 set {
+                    this.SendSMSServiceTimeSeedField = value;
                 }
             }
             
-            /// <summary>
-            /// This always reads true, whatever was assigned.
-            /// </summary>
             public bool writeInEventLog {
                 get {
-                    return true;
+                    return this.writeInEventLogField;
                 }
                 set {
+                    this.writeInEventLogField = value;
                 }
             }
-
+            
             public clsServiceConfiguration() {
             }
         }

@@ -124,7 +124,7 @@ namespace LorvoLix.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Server=127.0.0.1;Port=3306;Database=lorvolix;User ID=lorvolix;Password=lorvolix;TreatTinyAsBoolean=false")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Server=127.0.0.1;Port=3306;Database=lorvolix;User ID=lorvolix;Password=lorvolix;TreatTinyAsBoolean=false;AutoEnlist=false")]
         public string DataBaseConnectionString {
             get {
                 return ((string)(this["DataBaseConnectionString"]));
