@@ -122,6 +122,7 @@ CREATE TABLE IF NOT EXISTS `ClsViewClienteleClubGroupCustomerBI` (
 
 CREATE TABLE IF NOT EXISTS `ClsViewPriceListBI` (
   `Sndr` VARCHAR(20),
+  `FKeyTypePerKala` INT NOT NULL DEFAULT 0,
   `HaftatarikhPFin` VARCHAR(100),
   `CodeHaftehPrice` INT NOT NULL DEFAULT 0,
   `HaftatarikhPShoro` VARCHAR(100),
@@ -130,6 +131,7 @@ CREATE TABLE IF NOT EXISTS `ClsViewPriceListBI` (
 
 CREATE TABLE IF NOT EXISTS `ClsViewPriceKala2BI` (
   `Sndr` VARCHAR(20),
+  `FKeyTypePerKala` INT NOT NULL DEFAULT 0,
   `ArtKalaKPriceKala2` INT NOT NULL DEFAULT 0,
   `CodeKalaKPriceKala2` INT NOT NULL DEFAULT 0,
   `CodeHaftehPrice` INT NOT NULL DEFAULT 0,

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Data;
 using System.Linq;
+using DataBaseControlers;
 
 namespace LorvoLix.Tests
 {
@@ -32,6 +34,23 @@ namespace LorvoLix.Tests
                 .Select(text => text.Substring(text.IndexOf("ReplacementStrings:", StringComparison.Ordinal)))
                 .Select(text => text.Substring(text.IndexOf('\n') + 1))
                 .ToList();
+        }
+
+        /// <summary>
+        /// Empties every table of the service database.
+        /// </summary>
+        public static void ClearDatabase()
+        {
+            foreach (DataRow table in clsDAL.Query("SHOW TABLES").Rows)
+                clsDAL.Query("TRUNCATE TABLE `" + table[0] + "`");
+        }
+
+        /// <summary>
+        /// Runs SQL against the service database, with values @p0, @p1, … given in order.
+        /// </summary>
+        public static DataTable Sql(string commandText, params object[] values)
+        {
+            return clsDAL.Query(commandText, values);
         }
     }
 }
