@@ -64,6 +64,7 @@ namespace LorvoLix
                 if (worker.IsBusy)
                     worker.CancelAsync();
             }
+            _ESHopIsBusy = true;
             worker.RunWorkerAsync();
         }
 
@@ -353,6 +354,7 @@ namespace LorvoLix
 
         void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            _ESHopIsBusy = false;
 
         }
 
