@@ -64,6 +64,8 @@ namespace LorvoLix.Tests
         public void GetServiceConfigurationGivesTheLiveSettings()
         {
             Fixture.EventLogFolder();
+            JalvaRel.ActiveSmsInLock = true;
+            JalvaRel.ActiveTransactionEShop = false;
             WCFservice.clsServiceConfiguration configuration = new WCFservice.Tasks().GetServiceConfiguration();
 
             Assert.Equal(60, configuration.ESHopTimeSeed);
@@ -74,6 +76,8 @@ namespace LorvoLix.Tests
             Assert.Equal("lorvolix", configuration.CurrentDatabasesName);
             Assert.Equal("http://127.0.0.1:8734/WebServiceSync.asmx", configuration.ESHopUrl);
             Assert.False(configuration.writeInEventLog);
+            Assert.True(configuration.ActiveSmsInLock);
+            Assert.False(configuration.ActiveTransactionEShop);
         }
     }
 }
