@@ -372,6 +372,8 @@ CREATE TABLE IF NOT EXISTS `ObjectTransaction` (
   `CreditorAccountNo_Moin` VARCHAR(50),
   `PersonReceive_Code` VARCHAR(50),
   `PersonRecive_Blc` VARCHAR(50),
+  `PersonRecive_Kol` VARCHAR(50),
+  `PersonRecive_Moin` VARCHAR(50),
   `TableNo` VARCHAR(50),
   `PelakNo` VARCHAR(50),
   `TarakoneshNo` VARCHAR(50),

@@ -132,7 +132,8 @@ namespace LorvoLix
                 {
                     EventLog.CreateEventSource(this.ServiceName, "Application");
                 }
-                // A fresh controller is made for the second wait; the first one is never disposed.
+                // A fresh controller is made for the second wait; the first one is disposed first.
+                svc.Dispose();
                 svc = new System.ServiceProcess.ServiceController("Fennotro8MasterService");
 
                 svc.WaitForStatus(ServiceControllerStatus.Running);
@@ -441,7 +442,8 @@ namespace LorvoLix
                 if (stp == null)
                 {
                     Program.WriteLog("OpenWCFservice.stp==null", EventLogEntryType.Information);
-                    WCFservice.selfHost.Description.Behaviors.Add(new ServiceDebugBehavior { IncludeExceptionDetailInFaults = false });
+                    stp = new ServiceDebugBehavior { IncludeExceptionDetailInFaults = false };
+                    WCFservice.selfHost.Description.Behaviors.Add(stp);
                     WCFservice.selfHost.Description.Behaviors.Add(new ServiceMetadataBehavior { HttpGetEnabled = true });
                 }
                 else
@@ -453,9 +455,6 @@ namespace LorvoLix
                     }
                 }
 
-                // Reads stp after the branch above; when no debug behavior existed, stp is still
-                // null here, this line throws, and the outer catch logs it, so the endpoint is
-                // never added or opened.
                 Program.WriteLog("OpenWCFservice.stp.IncludeExceptionDetailInFaults=" + stp.IncludeExceptionDetailInFaults.ToString(), EventLogEntryType.Information);
                 try
                 {
@@ -479,10 +478,10 @@ namespace LorvoLix
 
                     //adding metdata behavior
                     ServiceMetadataBehavior smb = new ServiceMetadataBehavior();
-                    // A second metadata behavior is added whenever the null branch above has
-                    // already added one.
+                    // Added only when the null branch above has not already added one.
                     smb.HttpGetEnabled = true;
-                    WCFservice.selfHost.Description.Behaviors.Add(smb);
+                    if (WCFservice.selfHost.Description.Behaviors.Find<ServiceMetadataBehavior>() == null)
+                        WCFservice.selfHost.Description.Behaviors.Add(smb);
 
                     WCFservice.selfHost.Closed += new EventHandler(selfHost_Close);
                     WCFservice.selfHost.Closed += new EventHandler(selfHost_Closed);
@@ -654,10 +653,15 @@ namespace LorvoLix
                 if (WCFservice.selfHost.State != CommunicationState.Opened &&
                        WCFservice.selfHost.State != CommunicationState.Opening)
                 {
-                    // A host that has gone to Closed or Faulted cannot be opened again, so this
-                    // throws for those states and the error is logged; only a Created host opens
-                    // here.
-                    WCFservice.selfHost.Open();
+                    // A host that has gone to Closed or Faulted cannot be opened again, so it is
+                    // aborted and a new one is opened in its place; a Created host opens here.
+                    if (WCFservice.selfHost.State == CommunicationState.Created)
+                        WCFservice.selfHost.Open();
+                    else
+                    {
+                        WCFservice.selfHost.Abort();
+                        OpenWCFservice();
+                    }
                     _Log.Add("Host Opend after Reopen:" + WCFservice.selfHost.State);
                 }               
             }
@@ -695,9 +699,10 @@ namespace LorvoLix
             p.ActiveTransactionEShop = ActiveTransactionEShop;
             p.ESHopTimeSeed = ESHopTimeSeed;
             // The client is built only to read the address it is configured with; no call is made
-            // through it, and it is not closed.
+            // through it, and it is closed once the address is read.
             WebServiceSyncSoapClient _Client = new WebServiceSyncSoapClient();
             p.ESHopUrl = _Client.Endpoint.Address.Uri.ToString();
+            _Client.Close();
             p.writeInEventLog = LorvoLix.Properties.Settings.Default.writeInEventLog;
 
             Program.WriteLog("End GetServiceConfiguration():", EventLogEntryType.Information);

@@ -62,12 +62,14 @@ namespace LorvoLix {
 
         /// <summary>
         /// Returns the time elapsed since beforeTimeSpan and moves StartTimeSpan to now, so the
-        /// next call measures from this point. Started at 23:59:50 and read at 00:00:10, it gives a
-        /// negative span.
+        /// next call measures from this point. Started at 23:59:50 and read at 00:00:10, it gives
+        /// 20 seconds.
         /// </summary>
         internal static string GetDefTime(TimeSpan beforeTimeSpan, ref TimeSpan StartTimeSpan) {
             TimeSpan end = GetTime();
             StartTimeSpan = end;
+            if (end < beforeTimeSpan)
+                end += TimeSpan.FromDays(1);
             return (end - beforeTimeSpan).ToString();
         }
     }

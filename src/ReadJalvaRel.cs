@@ -129,7 +129,7 @@ namespace LorvoLix
         {
             // The tracking number, order type and date of the first order are used to look for
             // orders already stored, so the batch is treated as one order header.
-            var TrakingNumber = ListWebOrder[0].TrakingNumber;
+            var TrakingNumber = ListWebOrder.Count > 0 ? ListWebOrder[0].TrakingNumber : 0;
             string clsname = "clsViewOrder";
             List<KeyValuePair<int, string>> failOrderList = new List<KeyValuePair<int, string>>();
             if (ListWebOrder.Count > 0)
@@ -297,7 +297,7 @@ namespace LorvoLix
                     NAME = Convert.ToString(i.Field<string>("Name")),
                     STORE_ID = Convert.ToInt64(i.Field<Int32>("StoreId"))
                 }).ToArray();
-                ListStore.DistinctBy(x => x.STORE_ID);
+                ListStore = ListStore.DistinctBy(x => x.STORE_ID).ToArray();
                 error = "";
                 // The return value is the report Total and not the mapped row count, so it can be
                 // larger than ListStore.Length when the report is paged.
@@ -333,7 +333,7 @@ namespace LorvoLix
 
                 ListItemFloat = obj.DataBaseDataTable.AsEnumerable().Select(i => new ItemFloat()
                 {
-                    BARCODE_ID = Convert.ToInt32(i.Field<Int64>("BarcdKala")),
+                    BARCODE_ID = Convert.ToInt64(i.Field<Int64>("BarcdKala")),
                     E_INDEPENDENT = Convert.ToInt32(i.Field<Int32>("IsIndependent")),
                     E_RAISE_TRACKER = Convert.ToInt32(i.Field<Int16>("IsRaiseTracker")),
                     ITEM_ID = Convert.ToInt32(i.Field<Int32>("CodeKala")),

@@ -132,7 +132,7 @@ namespace LorvoLix
                         try
                         {
                             var result = sls.GetEshopOrders();
-                            e.Result = result.ListMessage;
+                            e.Result = result?.ListMessage;
                             // A non-empty message list means there are order lines to post. Each
                             // ViewMessage carries a goods code and a quantity.
                             if (result != null && result.ListMessage.Count > 0)
@@ -173,8 +173,8 @@ namespace LorvoLix
                                         fish.CreditorAccountNo_Moin = "010";
                                         fish.PersonReceive_Code = "";
                                         fish.PersonRecive_Blc = "104";
-                                        fish.PersonRecive_Blc = "104";
-                                        fish.PersonRecive_Blc = "104";
+                                        fish.PersonRecive_Kol = "104";
+                                        fish.PersonRecive_Moin = "010";
                                         fish.TableNo = "0";
                                         fish.PelakNo = "0";
                                         fish.TarakoneshNo = "0";

@@ -67,7 +67,7 @@ namespace LorvoLix.FennotroWebEshop {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://FennotroSRP.org/")]
     public partial class ItemFloat : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private int bARCODE_IDField;
+        private long bARCODE_IDField;
         
         private int e_INDEPENDENTField;
         
@@ -86,7 +86,7 @@ namespace LorvoLix.FennotroWebEshop {
         private int sTORE_IDField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public int BARCODE_ID {
+        public long BARCODE_ID {
             get {
                 return this.bARCODE_IDField;
             }

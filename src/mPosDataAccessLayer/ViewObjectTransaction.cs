@@ -23,6 +23,8 @@ namespace mPosDataAccessLayer
         public string CreditorAccountNo_Moin { get; set; }
         public string PersonReceive_Code { get; set; }
         public string PersonRecive_Blc { get; set; }
+        public string PersonRecive_Kol { get; set; }
+        public string PersonRecive_Moin { get; set; }
         public string TableNo { get; set; }
         public string PelakNo { get; set; }
         public string TarakoneshNo { get; set; }

@@ -24,7 +24,6 @@ namespace LorvoLix.Tests
         }
 
         [Theory]
-        [InlineData("GetStore", "ListStore", "ClsViewStore")]
         [InlineData("GetItemFloat", "ListItemFloat", "ClsViewItemFloat")]
         [InlineData("GetAnbarRang", "ListItemFloatRelation", "clsViewBIRang")]
         [InlineData("GetClienteleClubGroup", "ListClubGroup", "ClsViewClienteleClubGroupBI")]
@@ -58,6 +57,7 @@ namespace LorvoLix.Tests
         public void GetMethodsMapTheColumnsAndKeepTheFilters()
         {
             Fixture.Sql("INSERT INTO ClsViewStore (Sndr, StoreId, Name, Extra) VALUES ('1', 7, 'Central', 'x'), ('2', 8, 'Other', 'y')");
+            Fixture.Sql("INSERT INTO ClsViewItemFloat (Sndr, BarcdKala) VALUES ('1', 6260000000001)");
             Fixture.Sql("INSERT INTO ClsViewPriceListBI (Sndr, FKeyTypePerKala, CodeHaftehPrice) VALUES ('1', 1, 31), ('1', 2, 32), ('2', 1, 33)");
             Fixture.Sql("INSERT INTO ClsViewPriceKala2BI (Sndr, FKeyTypePerKala, CodeKalaKPriceKala2) VALUES ('1', 1, 41), ('1', 2, 42)");
             Fixture.Sql("INSERT INTO clsViewCityTownshipsBI (Sndr, ShahrestanKey, Shahrestan) VALUES ('8', 21, 'Township'), ('1', 22, 'Not a township')");
@@ -68,6 +68,9 @@ namespace LorvoLix.Tests
             Assert.Equal(1, reader.GetStore(5, out string error));
             Assert.Equal(7, reader.ListStore.Single().STORE_ID);
             Assert.Equal("Central", reader.ListStore.Single().NAME);
+            // a 13-digit barcode is kept whole
+            Assert.Equal(1, reader.GetItemFloat(5, out error));
+            Assert.Equal(6260000000001, reader.ListItemFloat.Single().BARCODE_ID);
             Assert.Equal(1, reader.GetClienteleClubPrice(5, out error));
             Assert.Equal(31, reader.ListClubPrice.Single().PRICE_ID);
             Assert.Equal(1, reader.GetClienteleClubPriceKala2(5, out error));

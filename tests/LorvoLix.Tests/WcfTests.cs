@@ -44,7 +44,7 @@ namespace LorvoLix.Tests
         }
 
         [Fact]
-        public void HealthTickReopensACreatedHostAndLogsWhenAClosedOneCannotReopen()
+        public void HealthTickReopensACreatedHostAndReplacesAClosedOne()
         {
             string log = Fixture.EventLogFolder();
             JalvaRel service = new JalvaRel();
@@ -57,6 +57,12 @@ namespace LorvoLix.Tests
             Assert.Contains("Host Opend after Reopen:Opened", Fixture.LogEntries(log).Last());
 
             WCFservice.selfHost.Close();
+            Invoke(service, "timer1_Tick", null, EventArgs.Empty);
+            Assert.Contains("Service State:Closed", Fixture.LogEntries(log).Last());
+            Assert.Contains("Host Opend after Reopen:Opened", Fixture.LogEntries(log).Last());
+            Assert.True(Listening());
+
+            Invoke(service, "OnStop");
 
         }
 
