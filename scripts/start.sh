@@ -10,4 +10,7 @@ dotnet build src/LorvoLix.csproj -nologo -v q
 eventlog=${LORVOLIX_EVENTLOG:-/var/tmp/lorvolix-eventlog}
 mkdir -p "$eventlog"
 bin=$PWD/src/bin/Debug/net48
-DISPLAY=:99 MONO_EVENTLOG_TYPE=local:$eventlog mono-service -l:"${LORVOLIX_LOCK:-/tmp/LorvoLix.lock}" -d:"$bin" "$bin/LorvoLix.exe"
+lock=${LORVOLIX_LOCK:-/tmp/LorvoLix.lock}
+# A service stopped with kill leaves its lock file, and mono-service starts nothing while it is there.
+if [ -f "$lock" ] && ! kill -0 "$(cat "$lock")" 2>/dev/null; then rm -f "$lock"; fi
+DISPLAY=:99 MONO_EVENTLOG_TYPE=local:$eventlog mono-service -l:"$lock" -d:"$bin" "$bin/LorvoLix.exe"
