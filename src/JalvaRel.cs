@@ -206,7 +206,7 @@ namespace LorvoLix
             this.tmrServiceHost.AutoReset = true;
 
             this.tmrServiceHost.Interval = new TimeSpan(0, 1, 0).TotalMilliseconds;
-            this.tmrServiceHost.Elapsed += new System.Timers.ElapsedEventHandler(timer1_Tick);
+            this.tmrServiceHost.Elapsed += new System.Timers.ElapsedEventHandler(tmrServiceHost_Elapsed);
          
             #endregion
 
@@ -629,11 +629,10 @@ namespace LorvoLix
         }
 
         /// <summary>
-        /// Wired as the Elapsed handler of tmrServiceHost despite its name. It logs host and
-        /// dispatcher state, with -1 for the dispatcher count when ChannelDispatchers is null, and
+        /// The Elapsed handler of tmrServiceHost. It logs host and dispatcher state, with -1 for the dispatcher count when ChannelDispatchers is null, and
         /// reopens the host when it is neither Opened nor Opening.
         /// </summary>
-        private void timer1_Tick(object sender, EventArgs e)
+        private void tmrServiceHost_Elapsed(object sender, EventArgs e)
         {
             List<string> _Log = new List<string>();
             try

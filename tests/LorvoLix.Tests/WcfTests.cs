@@ -51,13 +51,13 @@ namespace LorvoLix.Tests
             WCFservice.selfHost = new ServiceHost(typeof(WCFservice.Tasks), new Uri("http://127.0.0.1:8733/JalvaRel"));
             WCFservice.selfHost.AddServiceEndpoint(typeof(WCFservice.ITasks), new WSHttpBinding(), "SaminService");
 
-            Invoke(service, "timer1_Tick", null, EventArgs.Empty);
+            Invoke(service, "tmrServiceHost_Elapsed", null, EventArgs.Empty);
             Assert.Equal(CommunicationState.Opened, WCFservice.selfHost.State);
             Assert.Contains("Service State:Created", Fixture.LogEntries(log).Last());
             Assert.Contains("Host Opend after Reopen:Opened", Fixture.LogEntries(log).Last());
 
             WCFservice.selfHost.Close();
-            Invoke(service, "timer1_Tick", null, EventArgs.Empty);
+            Invoke(service, "tmrServiceHost_Elapsed", null, EventArgs.Empty);
             Assert.Contains("Service State:Closed", Fixture.LogEntries(log).Last());
             Assert.Contains("Host Opend after Reopen:Opened", Fixture.LogEntries(log).Last());
             Assert.True(Listening());
