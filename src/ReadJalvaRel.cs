@@ -108,7 +108,7 @@ namespace LorvoLix
             // Only CodeTaf values already stored under this tracking number for this service's
             // visitor code count as known. Rows of other visitors are ignored even when they share
             // the tracking number.
-            var list = obj.DataBaseDataTable.AsEnumerable().Where(i => i.Field<string>("strCodeVisitor") == ServiceController.CustomerCode).Select(i => Convert.ToInt32(i.Field<Int32>("CodeTaf"))).ToList();
+            var list = obj.DataBaseDataTable.AsEnumerable().Where(i => i.Field<string>("strCodeVisitor") == ServiceController.CustomerCode).Select(i => i.Field<Int32>("CodeTaf")).ToList();
             foreach (AccountDetail viwaccountDetail in ListWebAccountDetail)
             {
                 // A CodeTaf the database does not already hold for this customer is reset to 0, so
@@ -195,7 +195,7 @@ namespace LorvoLix
                 // barcode pair before the stored details are examined.
                 foreach (var item in LorvoLix.WinService.ListKalaForOrder)
                 {
-                    KeyValuePair<int, string> Key = new KeyValuePair<int, string>(Convert.ToInt32(item.KalaCode), Convert.ToString(item.fBarCodeKala));
+                    KeyValuePair<int, string> Key = new KeyValuePair<int, string>(item.KalaCode, item.fBarCodeKala);
                     failOrderList.Add(Key);
                 }
 
@@ -204,9 +204,9 @@ namespace LorvoLix
                 // Only the item code, the barcode (parameter2) and the order type are kept.
                 var RemoveItem = objOrdDetail.DataBaseDataTable.AsEnumerable().Select(i => new
                 {
-                    KalaCode = Convert.ToInt32(i.Field<Int32>("CodeKala")),
+                    KalaCode = i.Field<Int32>("CodeKala"),
                     Barcode = i.Field<string>("parameter2"),
-                    CodeSefareshPsh = Convert.ToInt32(i.Field<Int32>("CodeSefareshPsh"))
+                    CodeSefareshPsh = i.Field<Int32>("CodeSefareshPsh")
                 }).ToList();
 
                 if (RemoveItem != null)
@@ -293,8 +293,8 @@ namespace LorvoLix
 
                 ListStore = obj.DataBaseDataTable.AsEnumerable().Select(i => new Store()
                 {
-                    extra = Convert.ToString(i.Field<string>("Extra")),
-                    NAME = Convert.ToString(i.Field<string>("Name")),
+                    extra = i.Field<string>("Extra"),
+                    NAME = i.Field<string>("Name"),
                     STORE_ID = Convert.ToInt64(i.Field<Int32>("StoreId"))
                 }).ToArray();
                 ListStore = ListStore.DistinctBy(x => x.STORE_ID).ToArray();
@@ -333,15 +333,15 @@ namespace LorvoLix
 
                 ListItemFloat = obj.DataBaseDataTable.AsEnumerable().Select(i => new ItemFloat()
                 {
-                    BARCODE_ID = Convert.ToInt64(i.Field<Int64>("BarcdKala")),
-                    E_INDEPENDENT = Convert.ToInt32(i.Field<Int32>("IsIndependent")),
+                    BARCODE_ID = i.Field<Int64>("BarcdKala"),
+                    E_INDEPENDENT = i.Field<Int32>("IsIndependent"),
                     E_RAISE_TRACKER = Convert.ToInt32(i.Field<Int16>("IsRaiseTracker")),
-                    ITEM_ID = Convert.ToInt32(i.Field<Int32>("CodeKala")),
-                    ITEM_MARKUP_COST = Convert.ToDouble(i.Field<double>("ItemMarkupCost")),
-                    ITEM_VARIETY_COST = (Convert.ToDouble(i.Field<double>("ItemVarietyCost"))),
-                    MAX_VARIETY_COST = Convert.ToDouble(i.Field<double>("MaxVarietyCost")),
-                    MIN_VARIETY_COST = Convert.ToDouble(i.Field<double>("MinVarietyCost")),
-                    STORE_ID = Convert.ToInt32(i.Field<Int32>("StoreId"))
+                    ITEM_ID = i.Field<Int32>("CodeKala"),
+                    ITEM_MARKUP_COST = i.Field<double>("ItemMarkupCost"),
+                    ITEM_VARIETY_COST = i.Field<double>("ItemVarietyCost"),
+                    MAX_VARIETY_COST = i.Field<double>("MaxVarietyCost"),
+                    MIN_VARIETY_COST = i.Field<double>("MinVarietyCost"),
+                    STORE_ID = i.Field<Int32>("StoreId")
                 }).ToArray();
                 error = "";
                 return ListItemFloat.LongCount() > 0 ? objRestitution.Total : 0;
@@ -374,35 +374,35 @@ namespace LorvoLix
 
                 ListItemFloatRelation = obj.DataBaseDataTable.AsEnumerable().Select(i => new ItemFloatRelation()
                 {
-                    ARKALA_SORG = Convert.ToInt32(i.Field<Int32>("ArKala_Sorg")),
-                    ARKALA_SORGKEY = Convert.ToInt32(i.Field<Int32>("ArKala_SorgKey")),
-                    ARKALA_S1 = Convert.ToInt32(i.Field<Int32>("ArKala_S1")),
-                    ARKALA_S1KEY = Convert.ToInt32(i.Field<Int32>("ArKala_S1Key")),
-                    ARKALA_S2 = Convert.ToInt32(i.Field<Int32>("ArKala_S2")),
-                    ARKALA_S2KEY = Convert.ToInt32(i.Field<Int32>("ArKala_S2Key")),
-                    ARKALA_S3 = Convert.ToInt32(i.Field<Int32>("ArKala_S3")),
-                    ARKALA_S3KEY = Convert.ToInt32(i.Field<Int32>("ArKala_S3Key")),
-                    ARKALA_S4 = Convert.ToInt32(i.Field<Int32>("ArKala_S4")),
-                    ARKALA_S4KEY = Convert.ToInt32(i.Field<Int32>("ArKala_S4Key")),
-                    ARKALA_TEDAD = Convert.ToInt32(i.Field<Int32>("ArKala_Tedad")),
-                    ARKALA_TEDADKROJ = Convert.ToInt32(i.Field<Int32>("ArKala_TedadKroj")),
-                    ARKALA_TRDIORDSALEIUT = Convert.ToInt32(i.Field<Int32>("ArKala_TrDiOrdSaleiUt")),
-                    ARKALA_TRDIORDSALEIUTCOST = Convert.ToInt32(i.Field<Int32>("ArKala_TrDiOrdSaleiUtCost")),
-                    ARKALA_TRDIORDSALEIUTPER = Convert.ToInt32(i.Field<Int32>("ArKala_TrDiOrdSaleiUtPer")),
-                    ARKALA_TRDIORDSALEIUTPERCOST = Convert.ToInt32(i.Field<Int32>("ArKala_TrDiOrdSaleiUtPerCost")),
-                    BARCDKALA = Convert.ToInt64(i.Field<Int64>("BarcdKala")),
-                    CODEKALA = Convert.ToInt32(i.Field<Int32>("CodeKala")),
-                    CODEANBAR = Convert.ToInt32(i.Field<Int32>("CodeAnbar")),
-                    CODERREF = Convert.ToInt64(i.Field<Int64>("CodeRRef")),
-                    EXTRAA = Convert.ToString(i.Field<string>("Extraa")),
-                    PARAMETER1 = Convert.ToString(i.Field<string>("Parameter1")),
-                    PARAMETER2 = Convert.ToString(i.Field<string>("Parameter2")),
-                    PARAMETER3 = Convert.ToString(i.Field<string>("Parameter3")),
-                    PARAMETER4 = Convert.ToString(i.Field<string>("Parameter4")),
-                    PARAMETER5 = Convert.ToString(i.Field<string>("Parameter5")),
-                    PARAMETER6 = Convert.ToString(i.Field<string>("Parameter6")),
-                    PARAMETER7 = Convert.ToString(i.Field<string>("Parameter7")),
-                    PARAMETER8 = Convert.ToString(i.Field<string>("Parameter8"))
+                    ARKALA_SORG = i.Field<Int32>("ArKala_Sorg"),
+                    ARKALA_SORGKEY = i.Field<Int32>("ArKala_SorgKey"),
+                    ARKALA_S1 = i.Field<Int32>("ArKala_S1"),
+                    ARKALA_S1KEY = i.Field<Int32>("ArKala_S1Key"),
+                    ARKALA_S2 = i.Field<Int32>("ArKala_S2"),
+                    ARKALA_S2KEY = i.Field<Int32>("ArKala_S2Key"),
+                    ARKALA_S3 = i.Field<Int32>("ArKala_S3"),
+                    ARKALA_S3KEY = i.Field<Int32>("ArKala_S3Key"),
+                    ARKALA_S4 = i.Field<Int32>("ArKala_S4"),
+                    ARKALA_S4KEY = i.Field<Int32>("ArKala_S4Key"),
+                    ARKALA_TEDAD = i.Field<Int32>("ArKala_Tedad"),
+                    ARKALA_TEDADKROJ = i.Field<Int32>("ArKala_TedadKroj"),
+                    ARKALA_TRDIORDSALEIUT = i.Field<Int32>("ArKala_TrDiOrdSaleiUt"),
+                    ARKALA_TRDIORDSALEIUTCOST = i.Field<Int32>("ArKala_TrDiOrdSaleiUtCost"),
+                    ARKALA_TRDIORDSALEIUTPER = i.Field<Int32>("ArKala_TrDiOrdSaleiUtPer"),
+                    ARKALA_TRDIORDSALEIUTPERCOST = i.Field<Int32>("ArKala_TrDiOrdSaleiUtPerCost"),
+                    BARCDKALA = i.Field<Int64>("BarcdKala"),
+                    CODEKALA = i.Field<Int32>("CodeKala"),
+                    CODEANBAR = i.Field<Int32>("CodeAnbar"),
+                    CODERREF = i.Field<Int64>("CodeRRef"),
+                    EXTRAA = i.Field<string>("Extraa"),
+                    PARAMETER1 = i.Field<string>("Parameter1"),
+                    PARAMETER2 = i.Field<string>("Parameter2"),
+                    PARAMETER3 = i.Field<string>("Parameter3"),
+                    PARAMETER4 = i.Field<string>("Parameter4"),
+                    PARAMETER5 = i.Field<string>("Parameter5"),
+                    PARAMETER6 = i.Field<string>("Parameter6"),
+                    PARAMETER7 = i.Field<string>("Parameter7"),
+                    PARAMETER8 = i.Field<string>("Parameter8")
                 }).ToArray();
                 error = "";
                 return ListItemFloatRelation.LongCount() > 0 ? objRestitution.Total : 0;
@@ -435,8 +435,8 @@ namespace LorvoLix
 
                 ListClubGroup = obj.DataBaseDataTable.AsEnumerable().Select(i => new ClubGroup()
                 {
-                    CLUB_GROUP_ID = Convert.ToInt32(i.Field<Int32>("CodeGrpClbNazarSanji")),
-                    CLUB_GROUP_NAME = Convert.ToString(i.Field<string>("NameGrpClbNazarSanji"))
+                    CLUB_GROUP_ID = i.Field<Int32>("CodeGrpClbNazarSanji"),
+                    CLUB_GROUP_NAME = i.Field<string>("NameGrpClbNazarSanji")
                 }).ToArray();
                 error = "";
                 return ListClubGroup.LongCount() > 0 ? objRestitution.Total : 0;
@@ -470,21 +470,21 @@ namespace LorvoLix
                 ListClubPattern = obj.DataBaseDataTable.AsEnumerable().Select(i => new ClubPattern()
                 {
                     COST_BASED_ON_INVOICE_COST = Convert.ToInt32(i.Field<SByte>("PrstjBasdOnFacKharid")),
-                    COST_BY_INVOICE_FINAL_A = Convert.ToDouble(i.Field<double>("PrstjBasdOnFacKharidFa")),
-                    COST_BY_INVOICE_FINAL_B = Convert.ToDouble(i.Field<double>("PrstjBasdOnFacKharidFaAdd")),
+                    COST_BY_INVOICE_FINAL_A = i.Field<double>("PrstjBasdOnFacKharidFa"),
+                    COST_BY_INVOICE_FINAL_B = i.Field<double>("PrstjBasdOnFacKharidFaAdd"),
                     CREDIT_BASED_ON_INVOICE_COST = Convert.ToInt32(i.Field<sbyte>("CrditBasdOnFacKharid")),
-                    CREDIT_BY_INVOICE_FINAL_A = Convert.ToDouble(i.Field<double>("CrditBasdOnFacKharid_Fa")),
-                    CREDIT_BY_INVOICE_FINAL_B = Convert.ToDouble(i.Field<double>("CrditBasdOnFacKharidFaAdd")),
+                    CREDIT_BY_INVOICE_FINAL_A = i.Field<double>("CrditBasdOnFacKharid_Fa"),
+                    CREDIT_BY_INVOICE_FINAL_B = i.Field<double>("CrditBasdOnFacKharidFaAdd"),
                     DEBIT_BASED_ON_PURCHASING_COST = Convert.ToInt32(i.Field<SByte>("DeBitBasdOnFacKharid")),
-                    DEBIT_BY_PUR_FINAL_A = Convert.ToDouble(i.Field<double>("DeBitBasdOnFacKharidFa")),
-                    DEBIT_BY_PUR_FINAL_B = Convert.ToDouble(i.Field<double>("DeBitBasdOnFacKharidFaAdd")),
-                    GROUP_ID = Convert.ToInt32(i.Field<Int32>("CodeGrpClbNazarSanji")),
-                    PRESTIGE_PERIOD = Convert.ToInt32(i.Field<Int32>("PrstjTedadDorevIut")),
-                    PATERN_PRESTIGE_ID = Convert.ToInt32(i.Field<Int32>("CodeSabHesabTmpIut")),
-                    PATERN_CREDIT_ID = Convert.ToInt32(i.Field<Int32>("CodeSabHesabTmpItestebkar")),
-                    PATERN_DEBIT_ID = Convert.ToInt32(i.Field<Int32>("CodeSabHesabTmpIdahande")),
-                    EXTRA = Convert.ToString(i.Field<string>("Extra")),
-                    EXTRA2 = Convert.ToString(i.Field<string>("Extra2"))
+                    DEBIT_BY_PUR_FINAL_A = i.Field<double>("DeBitBasdOnFacKharidFa"),
+                    DEBIT_BY_PUR_FINAL_B = i.Field<double>("DeBitBasdOnFacKharidFaAdd"),
+                    GROUP_ID = i.Field<Int32>("CodeGrpClbNazarSanji"),
+                    PRESTIGE_PERIOD = i.Field<Int32>("PrstjTedadDorevIut"),
+                    PATERN_PRESTIGE_ID = i.Field<Int32>("CodeSabHesabTmpIut"),
+                    PATERN_CREDIT_ID = i.Field<Int32>("CodeSabHesabTmpItestebkar"),
+                    PATERN_DEBIT_ID = i.Field<Int32>("CodeSabHesabTmpIdahande"),
+                    EXTRA = i.Field<string>("Extra"),
+                    EXTRA2 = i.Field<string>("Extra2")
                 }).ToArray();
                 error = "";
                 return ListClubPattern.LongCount() > 0 ? objRestitution.Total : 0;
@@ -519,11 +519,11 @@ namespace LorvoLix
                 {
                     Debtype = Convert.ToInt32(i.Field<SByte>("DebType")),
                     DebValue = Convert.ToInt32(i.Field<SByte>("DebValue")),
-                    Extra = Convert.ToString(i.Field<string>("Extra")),
-                    Extra2 = Convert.ToString(i.Field<string>("Extra2")),
-                    Kol = Convert.ToDecimal(i.Field<decimal>("Kol")),
-                    PATTERN_ID = Convert.ToInt32(i.Field<Int32>("CodeSabHesabTmp")),
-                    PaymentTypeCode = Convert.ToInt32(i.Field<Int32>("FKeyNoeParTsfVajh")),
+                    Extra = i.Field<string>("Extra"),
+                    Extra2 = i.Field<string>("Extra2"),
+                    Kol = i.Field<decimal>("Kol"),
+                    PATTERN_ID = i.Field<Int32>("CodeSabHesabTmp"),
+                    PaymentTypeCode = i.Field<Int32>("FKeyNoeParTsfVajh"),
                     SodorRank = Convert.ToInt32(i.Field<SByte>("SodorRank"))
                 }).ToArray();
                 error = "";
@@ -557,8 +557,8 @@ namespace LorvoLix
 
                 ListClubPatternGroup = obj.DataBaseDataTable.AsEnumerable().Select(i => new ClubPatternGroup()
                 {
-                    GROUP_ID = Convert.ToInt32(i.Field<Int32>("CodeGrpClbNazarSanji")),
-                    PATTERN_ID = Convert.ToInt32(i.Field<Int32>("CodeSabHesabTmp"))
+                    GROUP_ID = i.Field<Int32>("CodeGrpClbNazarSanji"),
+                    PATTERN_ID = i.Field<Int32>("CodeSabHesabTmp")
                 }).ToArray();
                 error = "";
                 return ListClubPatternGroup.LongCount() > 0 ? objRestitution.Total : 0;
@@ -591,10 +591,10 @@ namespace LorvoLix
 
                 ListClubCustomerRemainPrestige = obj.DataBaseDataTable.AsEnumerable().Select(i => new ClubCustomerRemainPrestige()
                 {
-                    REMAIN = Convert.ToInt32(i.Field<int>("MndehDarD")),
-                    REMAIN_DATE = Convert.ToString(i.Field<string>("TarikhDarD")),
+                    REMAIN = i.Field<int>("MndehDarD"),
+                    REMAIN_DATE = i.Field<string>("TarikhDarD"),
                     CODE_HESAB = Convert.ToDecimal(i.Field<ulong>("CodeHesab")),
-                    PATTERN_ID = Convert.ToInt32(i.Field<Int32>("CodeSabHesabTmp"))
+                    PATTERN_ID = i.Field<Int32>("CodeSabHesabTmp")
                 }).ToArray();
                 error = "";
                 return ListClubCustomerRemainPrestige.LongCount() > 0 ? objRestitution.Total : 0;
@@ -633,9 +633,9 @@ namespace LorvoLix
                 ListClubCustomerRemainPrestige = obj.DataBaseDataTable.AsEnumerable().Select(i => new ClubCustomerRemainPrestige()
                 {
                     REMAIN = Convert.ToInt32(i.Field<decimal>("BadhkardHesab")),
-                    REMAIN_DATE = Convert.ToString(i.Field<string>("TarikhDarD")),
+                    REMAIN_DATE = i.Field<string>("TarikhDarD"),
                     CODE_HESAB = Convert.ToDecimal(i.Field<ulong>("CodeHesab")),
-                    PATTERN_ID = Convert.ToInt32(i.Field<Int32>("CodeSabHesabTmp"))
+                    PATTERN_ID = i.Field<Int32>("CodeSabHesabTmp")
                 }).ToArray();
                 error = "";
                 return ListClubCustomerRemainPrestige.LongCount() > 0 ? objRestitution.Total : 0;
@@ -751,7 +751,7 @@ namespace LorvoLix
 
                 ListCustomerInClubGroup = obj.DataBaseDataTable.AsEnumerable().Select(i => new ClubCustomerInGroup()
                 {
-                    GROUP_ID = Convert.ToInt32(i.Field<Int32>("CodeGrpClbNazarSanji")),
+                    GROUP_ID = i.Field<Int32>("CodeGrpClbNazarSanji"),
                     CODE_HESAB = Convert.ToDecimal(i.Field<ulong>("CodeHesab"))
                 }).ToArray();
                 error = "";
@@ -794,10 +794,10 @@ namespace LorvoLix
 
                 ListClubPrice = obj.DataBaseDataTable.AsEnumerable().Select(i => new ClubListPrice()
                 {
-                    ENDDATE = Convert.ToString(i.Field<string>("HaftatarikhPFin")),
-                    PRICE_ID = Convert.ToInt32(i.Field<Int32>("CodeHaftehPrice")),
-                    STARTDATE = Convert.ToString(i.Field<string>("HaftatarikhPShoro")),
-                    REMARKS = Convert.ToString(i.Field<string>("Extra"))
+                    ENDDATE = i.Field<string>("HaftatarikhPFin"),
+                    PRICE_ID = i.Field<Int32>("CodeHaftehPrice"),
+                    STARTDATE = i.Field<string>("HaftatarikhPShoro"),
+                    REMARKS = i.Field<string>("Extra")
                 }).ToArray();
                 error = "";
                 return ListClubPrice.LongCount() > 0 ? objRestitution.Total : 0;
@@ -836,11 +836,11 @@ namespace LorvoLix
 
                 ListClubPriceItem = obj.DataBaseDataTable.AsEnumerable().Select(i => new ClubListPriceItem()
                 {
-                    ARTSH_KALA = Convert.ToInt32(i.Field<Int32>("ArtKalaKPriceKala2")),
-                    ITEM_ID = Convert.ToInt32(i.Field<Int32>("CodeKalaKPriceKala2")),
-                    PRICE_ID = Convert.ToInt32(i.Field<Int32>("CodeHaftehPrice")),
-                    STORE_ID = Convert.ToInt32(i.Field<Int32>("FKeyAnbarPriceKalaKala2")),
-                    BARCODE_ID = Convert.ToInt64(i.Field<Int64>("CodeBarKalaKPriceKala2"))
+                    ARTSH_KALA = i.Field<Int32>("ArtKalaKPriceKala2"),
+                    ITEM_ID = i.Field<Int32>("CodeKalaKPriceKala2"),
+                    PRICE_ID = i.Field<Int32>("CodeHaftehPrice"),
+                    STORE_ID = i.Field<Int32>("FKeyAnbarPriceKalaKala2"),
+                    BARCODE_ID = i.Field<Int64>("CodeBarKalaKPriceKala2")
                 }).ToArray();
                 error = "";
                 return ListClubPriceItem.LongCount() > 0 ? objRestitution.Total : 0;
@@ -873,8 +873,8 @@ namespace LorvoLix
 
                 ListPriceInClubGroup = obj.DataBaseDataTable.AsEnumerable().Select(i => new ClubListPriceInGroup()
                 {
-                    GROUP_ID = Convert.ToInt32(i.Field<Int32>("CodeGrpClbNazarSanji")),
-                    PRICE_ID = Convert.ToInt32(i.Field<Int32>("CodeHaftehPrice"))
+                    GROUP_ID = i.Field<Int32>("CodeGrpClbNazarSanji"),
+                    PRICE_ID = i.Field<Int32>("CodeHaftehPrice")
                 }).ToArray();
                 error = "";
                 return ListPriceInClubGroup.LongCount() > 0 ? objRestitution.Total : 0;
@@ -919,10 +919,9 @@ namespace LorvoLix
 
 
 
-                DataTable dtemp = new DataTable();
                 // dtemp is the SSharh result table itself, not a copy, so the township rows below
                 // are appended to that view's table.
-                dtemp = objssharh.DataBaseDataTable;
+                DataTable dtemp = objssharh.DataBaseDataTable;
                 DataRow dr;
 
                 foreach (DataRow dr1 in objCityTownship.DataBaseDataTable.Rows)
@@ -941,7 +940,7 @@ namespace LorvoLix
                 {
                     CITY_ID = Convert.ToInt32(i.Field<decimal>("SSharhKey")),
                     STATE_ID = Convert.ToInt32(i.Field<decimal>("FKeySharh")),
-                    TITLE = Convert.ToString(i.Field<string>("SSharh"))
+                    TITLE = i.Field<string>("SSharh")
                 }).ToArray();
                 error = "";
                 // The total returned is the SSharh report's Total, so it does not include the
@@ -976,7 +975,7 @@ namespace LorvoLix
 
                 ListOrderItemDescription = obj.DataBaseDataTable.AsEnumerable().Select(i => new OrderItemDescription()
                 {
-                    CODE = Convert.ToString(i.Field<string>("Code"))
+                    CODE = i.Field<string>("Code")
                 }).ToArray();
                 error = "";
                 return ListOrderItemDescription.LongCount() > 0 ? objRestitution.Total : 0;
@@ -1010,8 +1009,7 @@ namespace LorvoLix
             
 
 
-                DataTable dtemp = new DataTable();
-                dtemp = obj.DataBaseDataTable;
+                DataTable dtemp = obj.DataBaseDataTable;
                 
                 
 
@@ -1019,26 +1017,26 @@ namespace LorvoLix
                 // row object. Separate rows with equal values all stay.
                 ListItems = dtemp.AsEnumerable().Distinct().Select(i => new Item()
                 {
-                    BARCODE_ID = Convert.ToInt64(i.Field<Int64>("BarcdKala")),
+                    BARCODE_ID = i.Field<Int64>("BarcdKala"),
                     E_INDEPENDENT = Convert.ToInt32(i.Field<SByte>("IsIndependent")),
                     E_TWO_BOX = Convert.ToInt32(i.Field<SByte>("IsTwoBox")),
-                    GR_ID = Convert.ToInt32(i.Field<Int32>("ReGrpKalaKey")),
+                    GR_ID = i.Field<Int32>("ReGrpKalaKey"),
                     IS_BARCODED = Convert.ToInt32(i.Field<SByte>("IsBarcodeDar")),
                     IS_PRODUCT_LIST_ITEM = Convert.ToInt32(i.Field<SByte>("IsNaturalKala")),
                     IS_SALES_ITEM = Convert.ToInt32(i.Field<SByte>("IsMarketKala")),
-                    ITEM_ID = Convert.ToInt32(i.Field<Int32>("CodeKala")),
-                    ITEM_WIDTH = Convert.ToInt32(i.Field<Int32>("DasteKalaKey")),
+                    ITEM_ID = i.Field<Int32>("CodeKala"),
+                    ITEM_WIDTH = i.Field<Int32>("DasteKalaKey"),
                     KOL_IN_KARTON = Convert.ToInt32(i.Field<decimal>("FactorTabdilVahed")),
-                    PURCHASE_PRICE = Convert.ToDouble(i.Field<double>("TakhfifPkhd")),
-                    TITLE = Convert.ToString(i.Field<string>("NameKala")),
+                    PURCHASE_PRICE = i.Field<double>("TakhfifPkhd"),
+                    TITLE = i.Field<string>("NameKala"),
                     TYPE_MARKUP = Convert.ToInt32(i.Field<SByte>("RoundType")),
                     TYPE_ROUND = Convert.ToInt32(i.Field<SByte>("PriceChType")),
                     UNIT_ID_AVAILABLE = Convert.ToInt32(i.Field<SByte>("VahedMojoodKala")),
                     UNIT_ID_ORDERABLE = Convert.ToInt32(i.Field<SByte>("VahedSefaresh")),
-                    VALUE_ROUND = Convert.ToDouble(i.Field<double>("RoundPrice")),
+                    VALUE_ROUND = i.Field<double>("RoundPrice"),
                     IS_COLOR_RAHGIRI = Convert.ToBoolean(i.Field<SByte>("ColorRahgiri")),
                     IS_BLOCKING = Convert.ToBoolean(i.Field<SByte>("Blocking")),
-                    TITLE2 = Convert.ToString(i.Field<string>("NameKala2")),
+                    TITLE2 = i.Field<string>("NameKala2"),
                     PURCHASE_PRICE_PRD = Convert.ToDouble(null)
 
 
@@ -1107,10 +1105,10 @@ namespace LorvoLix
 
                 ListItemGroups = obj.DataBaseDataTable.AsEnumerable().Select(i => new ItemGroup()
                 {
-                    GR_ID = Convert.ToInt32(i.Field<Int32>("ReGrpKalaKey")),
+                    GR_ID = i.Field<Int32>("ReGrpKalaKey"),
                     OFFICE = Convert.ToInt32(i.Field<SByte>("GrpFromProgram")),
-                    TITLE = Convert.ToString(i.Field<string>("ReGrpKala")),
-                    PIC_FILE_ID = Convert.ToInt32(i.Field<Int32>("ReGrpKalaKey"))
+                    TITLE = i.Field<string>("ReGrpKala"),
+                    PIC_FILE_ID = i.Field<Int32>("ReGrpKalaKey")
                 }).ToArray();
                 error = "";
                 return ListItemGroups.LongCount() > 0 ? objRestitution.Total : 0;
@@ -1143,10 +1141,10 @@ namespace LorvoLix
 
                 ListItemDiscounts = obj.DataBaseDataTable.AsEnumerable().Select(i => new ItemDiscount()
                 {
-                    FINAL_PRICE = Convert.ToDouble(i.Field<double>("NvTkhfif")),
-                    ITEM_ID = Convert.ToInt32(i.Field<Int32>("FKeyKalaWeb_Kala")),
+                    FINAL_PRICE = i.Field<double>("NvTkhfif"),
+                    ITEM_ID = i.Field<Int32>("FKeyKalaWeb_Kala"),
                     GIFT = Convert.ToInt32(i.Field<SByte>("Gift")),
-                    POURSANT = Convert.ToDouble(i.Field<double>("PoorsantTakhfif"))
+                    POURSANT = i.Field<double>("PoorsantTakhfif")
                 }).ToArray();
                 error = "";
                 return ListItemDiscounts.LongCount() > 0 ? objRestitution.Total : 0;
@@ -1217,26 +1215,26 @@ namespace LorvoLix
 
             List<ViewAccountDetail> _listViewAccountDetail = obj.DataBaseDataTable.AsEnumerable().Select(i => new ViewAccountDetail()
             {
-                CodeTaf = Convert.ToInt32(i.Field<Int32>("CodeTaf")),
+                CodeTaf = i.Field<Int32>("CodeTaf"),
                 CodeTarfDaryaft = Convert.ToDecimal(i.Field<ulong>("CodeTarfDaryaft")),
-                Mablagh = Convert.ToDecimal(i.Field<decimal>("Mablagh")),
-                CodeNoeSanad = Convert.ToInt32(i.Field<Int32>("CodeNoeSanad")),
-                CodePardakhtNoeSefareshPsh = Convert.ToInt32(i.Field<Int32>("CodePardakhtNoeSefareshPsh")),
-                CodeVisitor = Convert.ToString(i.Field<string>("strCodeVisitor")),
+                Mablagh = i.Field<decimal>("Mablagh"),
+                CodeNoeSanad = i.Field<Int32>("CodeNoeSanad"),
+                CodePardakhtNoeSefareshPsh = i.Field<Int32>("CodePardakhtNoeSefareshPsh"),
+                CodeVisitor = i.Field<string>("strCodeVisitor"),
                 strCodeTarfHesab = Convert.ToDecimal(i.Field<ulong>("strCodeTarfHesab")),
-                TarfHesab = Convert.ToString(i.Field<string>("TarfHesab")),
-                strCodeTarfDaryaft = Convert.ToString(i.Field<string>("strCodeTarfDaryaft")),
-                tarfDaryaft = Convert.ToString(i.Field<string>("daryaft")),
-                tashkhis = Convert.ToString(i.Field<string>("tashkhis")),
-                takhfifsalem = Convert.ToDecimal(i.Field<decimal>("takhfifsalem")),
-                memo = Convert.ToString(i.Field<string>("memo")),
-                shomarehsanad = Convert.ToInt32(i.Field<Int32>("shomarehsanad")),
-                timestamp = Convert.ToDateTime(i.Field<DateTime>("timestamp")),
-                shomaresh = Convert.ToInt32(i.Field<Int32>("shomaresh")),
-                nonesanad = Convert.ToString(i.Field<string>("nonesanad")),
-                nopsh = Convert.ToString(i.Field<string>("nopsh")),
-                statusaprove = Convert.ToInt32(i.Field<Int32>("statusaprove")),
-                codecity = Convert.ToInt32(i.Field<Int32>("codecity")),
+                TarfHesab = i.Field<string>("TarfHesab"),
+                strCodeTarfDaryaft = i.Field<string>("strCodeTarfDaryaft"),
+                tarfDaryaft = i.Field<string>("daryaft"),
+                tashkhis = i.Field<string>("tashkhis"),
+                takhfifsalem = i.Field<decimal>("takhfifsalem"),
+                memo = i.Field<string>("memo"),
+                shomarehsanad = i.Field<Int32>("shomarehsanad"),
+                timestamp = i.Field<DateTime>("timestamp"),
+                shomaresh = i.Field<Int32>("shomaresh"),
+                nonesanad = i.Field<string>("nonesanad"),
+                nopsh = i.Field<string>("nopsh"),
+                statusaprove = i.Field<Int32>("statusaprove"),
+                codecity = i.Field<Int32>("codecity"),
             }).ToList();
             error = "";
             return _listViewAccountDetail;
@@ -1266,41 +1264,41 @@ namespace LorvoLix
             List<ViewOrder> _listViewOrder = obj.DataBaseDataTable.AsEnumerable().Select(i => new ViewOrder()
             {
                 CodeSefaresh = Convert.ToDecimal(i.Field<ulong>("CodeSefaresh")),
-                orderdate = Convert.ToString(i.Field<string>("orderdate")),
-                sYear = Convert.ToInt32(i.Field<Int32>("sYear")),
-                sMonth = Convert.ToInt32(i.Field<Int32>("sMonth")),
-                sDay = Convert.ToInt32(i.Field<Int32>("sDay")),
-                IncNo = Convert.ToInt32(i.Field<Int32>("IncNo")),
-                TarikhVab = Convert.ToString(i.Field<string>("TarikhVab")),
-                TimeVab = Convert.ToString(i.Field<string>("TimeVab")),
+                orderdate = i.Field<string>("orderdate"),
+                sYear = i.Field<Int32>("sYear"),
+                sMonth = i.Field<Int32>("sMonth"),
+                sDay = i.Field<Int32>("sDay"),
+                IncNo = i.Field<Int32>("IncNo"),
+                TarikhVab = i.Field<string>("TarikhVab"),
+                TimeVab = i.Field<string>("TimeVab"),
                 codeTarf1 = Convert.ToDecimal(i.Field<ulong>("codeTarf1")),
                 codeTarf2 = Convert.ToDecimal(i.Field<ulong>("codeTarf2")),
                 codeTarf3 = Convert.ToDecimal(i.Field<ulong>("codeTarf3")),
                 codeTarf4 = Convert.ToDecimal(i.Field<ulong>("codeTarf4")),
                 codeGroupeTarf = Convert.ToDecimal(i.Field<ulong>("codeGroupeTarf")),
-                ShomarehFactor = Convert.ToInt32(i.Field<Int32>("ShomarehFactor")),
-                NameFactor = Convert.ToString(i.Field<string>("NameFactor")),
-                codeNoeSefaresh = Convert.ToInt32(i.Field<Int32>("codeNoeSefaresh")),
-                FKeyAnbar = Convert.ToInt32(i.Field<Int32>("FKeyAnbar")),
-                formatkala = Convert.ToInt32(i.Field<Int32>("formatkala")),
-                pricetype = Convert.ToInt32(i.Field<Int32>("pricetype")),
-                paymenttype = Convert.ToInt32(i.Field<Int32>("paymenttype")),
-                amalkardtype = Convert.ToInt32(i.Field<Int32>("amalkardtype")),
-                FKeyNoeParTsfVajh = Convert.ToInt32(i.Field<Int32>("FKeyNoeParTsfVajh")),
-                parameter1 = Convert.ToString(i.Field<string>("parameter1")),
-                parameter2 = Convert.ToString(i.Field<string>("parameter2")),
-                parameter3 = Convert.ToString(i.Field<string>("parameter3")),
-                p4darsadtakhtasa0 = Convert.ToDecimal(i.Field<decimal>("p4darsadtakhtasa0")),
-                p4mablaghkoltakhtasa0 = Convert.ToDecimal(i.Field<decimal>("p4mablaghkoltakhtasa0")),
-                p4darsadTakhfifDast = Convert.ToDecimal(i.Field<decimal>("p4darsadTakhfifDast")),
-                p4mablaghkolTakhfifDast = Convert.ToDecimal(i.Field<decimal>("p4mablaghkolTakhfifDast")),
-                pmavjodi = Convert.ToDecimal(i.Field<decimal>("pmavjodi")),
-                pmablaghnazarsanji = Convert.ToDecimal(i.Field<decimal>("pmablaghnazarsanji")),
-                pmablaghayanat = Convert.ToDecimal(i.Field<decimal>("pmablaghayanat")),
-                Note = Convert.ToString(i.Field<string>("Note")),
-                Extra = Convert.ToString(i.Field<string>("Extra")),
-                CodeMoalef = Convert.ToInt32(i.Field<Int32>("CodeMoalef")),
-                TitleFactor = Convert.ToString(i.Field<string>("TitleFactor"))
+                ShomarehFactor = i.Field<Int32>("ShomarehFactor"),
+                NameFactor = i.Field<string>("NameFactor"),
+                codeNoeSefaresh = i.Field<Int32>("codeNoeSefaresh"),
+                FKeyAnbar = i.Field<Int32>("FKeyAnbar"),
+                formatkala = i.Field<Int32>("formatkala"),
+                pricetype = i.Field<Int32>("pricetype"),
+                paymenttype = i.Field<Int32>("paymenttype"),
+                amalkardtype = i.Field<Int32>("amalkardtype"),
+                FKeyNoeParTsfVajh = i.Field<Int32>("FKeyNoeParTsfVajh"),
+                parameter1 = i.Field<string>("parameter1"),
+                parameter2 = i.Field<string>("parameter2"),
+                parameter3 = i.Field<string>("parameter3"),
+                p4darsadtakhtasa0 = i.Field<decimal>("p4darsadtakhtasa0"),
+                p4mablaghkoltakhtasa0 = i.Field<decimal>("p4mablaghkoltakhtasa0"),
+                p4darsadTakhfifDast = i.Field<decimal>("p4darsadTakhfifDast"),
+                p4mablaghkolTakhfifDast = i.Field<decimal>("p4mablaghkolTakhfifDast"),
+                pmavjodi = i.Field<decimal>("pmavjodi"),
+                pmablaghnazarsanji = i.Field<decimal>("pmablaghnazarsanji"),
+                pmablaghayanat = i.Field<decimal>("pmablaghayanat"),
+                Note = i.Field<string>("Note"),
+                Extra = i.Field<string>("Extra"),
+                CodeMoalef = i.Field<Int32>("CodeMoalef"),
+                TitleFactor = i.Field<string>("TitleFactor")
             }).ToList();
             error = "";
             return _listViewOrder;
@@ -1322,10 +1320,10 @@ namespace LorvoLix
 
             List<ItemRemain> _listItemRemain = obj.DataBaseDataTable.AsEnumerable().Select(i => new ItemRemain()
             {
-                BarcdKala = Convert.ToInt64(i.Field<Int64>("BarcdKala")),
-                vahed = Convert.ToInt32(i.Field<Int32>("vahed")),
-                kolemojodi = Convert.ToInt32(i.Field<int>("kolemojodi")),
-                codeAnbar = Convert.ToInt32(i.Field<Int32>("codeAnbar")),
+                BarcdKala = i.Field<Int64>("BarcdKala"),
+                vahed = i.Field<Int32>("vahed"),
+                kolemojodi = i.Field<int>("kolemojodi"),
+                codeAnbar = i.Field<Int32>("codeAnbar"),
             }).ToList();
             error = "";
             return _listItemRemain;
@@ -1353,7 +1351,7 @@ namespace LorvoLix
                 Codemarjae = Convert.ToInt32(i.Field<string>("mark")),
                 CodeSyncArsal = Convert.ToInt32(i.Field<string>("id")),
                 CodeSyncDeleted = Convert.ToInt32(i.Field<string>("pmark")),
-                FormName = Convert.ToString(i.Field<string>("formname"))
+                FormName = i.Field<string>("formname")
             }).ToList();
             error = "";
             return _listViewDelete;

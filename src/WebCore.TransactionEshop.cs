@@ -105,7 +105,7 @@ namespace LorvoLix
                 }
                 // tmpActiveEshop holds the previous pass's flag. The loop breaks only when that
                 // value was false and the current one is true.
-                if ((!tmpActiveEshop && Param.ActiveEShop != tmpActiveEshop))
+                if (!tmpActiveEshop && Param.ActiveEShop != tmpActiveEshop)
                     break;
                 tmpActiveEshop = Param.ActiveEShop;
 
