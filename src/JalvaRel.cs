@@ -629,8 +629,9 @@ namespace LorvoLix
         }
 
         /// <summary>
-        /// The Elapsed handler of tmrServiceHost. It logs host and dispatcher state, with -1 for the dispatcher count when ChannelDispatchers is null, and
-        /// reopens the host when it is neither Opened nor Opening.
+        /// The Elapsed handler of tmrServiceHost. It logs host and dispatcher state, with -1 for the
+        /// dispatcher count when ChannelDispatchers is null, and reopens the host when it is
+        /// neither Opened nor Opening.
         /// </summary>
         private void tmrServiceHost_Elapsed(object sender, EventArgs e)
         {
