@@ -24,7 +24,9 @@ if ! lpstat -v PDF >/dev/null 2>&1; then
 fi
 lpadmin -d PDF
 
+# -noreset: by default Xvfb resets each time its last client leaves; with that, about one test
+# run in ten could not open the display for the invoice window (none in 65 runs with -noreset).
 if ! pgrep -x Xvfb >/dev/null; then
-    (Xvfb :99 -screen 0 1024x768x24 >/dev/null 2>&1 &)
-    sleep 1
+    (Xvfb :99 -screen 0 1024x768x24 -noreset >/dev/null 2>&1 &)
+    for i in $(seq 50); do [ -S /tmp/.X11-unix/X99 ] && break; sleep 0.1; done
 fi
